@@ -61,20 +61,26 @@ namespace Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
-        // Answers the next modal dialog (a file dialog or a message box) that opens while act runs.
-        public void Answer(Action act, Action<Form> answer)
+        // Answers the next modal dialog (a file dialog or a message box) that opens while act
+        // runs, or within wait ms after it, if one does; text: how its title starts.
+        public void Answer(Action act, Action<Form> answer, string text = "", int wait = 5000)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
+            bool answered = false;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible);
-                if (dialog == null) return;
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible
+                    && f.Text.StartsWith(text));
+                if (dialog == null || answered) return;
+                answered = true;
                 timer.Stop();
                 answer(dialog);
             };
             timer.Start();
             act();
+            var watch = Stopwatch.StartNew();
+            while (!answered && watch.ElapsedMilliseconds < wait) { Application.DoEvents(); Thread.Sleep(10); }
             timer.Stop();
         }
 

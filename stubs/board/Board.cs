@@ -31,7 +31,7 @@ namespace EvletixBoard
         {
             { "ID", new[] { "FACTORY-01" } },
             { "U", new[] { "19200", "7", "E", "2", "0", "N", "V", "1234567", "B" } },
-            { "Z1", new[] { "D", "N", "V", "0200008", "B", "C", "Z1 CLOSED", "Z1 OPENED", "3", "10" } },
+            { "Z1", new[] { "D", "A", "V", "0200008", "B", "C", "Z1 CLOSED", "Z1 OPENED", "3", "10" } },
             { "Z2", new[] { "E", "A", "F", "0200016", "C", "O", "Z2 CLOSED", "Z2 OPENED", "2", "15" } },
             { "Z3", new[] { "E", "A", "N", "0200024", "A", "O", "Z3 CLOSED", "Z3 OPENED", "1", "20" } },
             { "Z4", new[] { "E", "T", "F", "0200032", "D", "C", "Z4 CLOSED", "Z4 OPENED", "4", "25" } },

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Tests
+{
+    // A serial line for one test: the board stand-in (or nothing) behind a pseudo-terminal that
+    // socat links as a /dev/ttyUSB name, so that the program's port list shows it.
+    public sealed class BoardLine : IDisposable
+    {
+        static int next = 70;
+        public readonly string Port = "/dev/ttyUSB" + Interlocked.Increment(ref next);
+        readonly Process socat;
+        readonly List<string> received = new List<string>();
+
+        // options null: nothing answers on the line.
+        public BoardLine(string options = "")
+        {
+            EvletixSerial.SerialEventPump.Start();
+            string far = options == null
+                ? "pty,raw,echo=0,link=/tmp/evletix-nothing-" + Port.Substring(5)
+                : "EXEC:\"mono " + Environment.GetEnvironmentVariable("EVLETIX_BOARD") + " " + options + "\"";
+            socat = new Process
+            {
+                StartInfo = new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " " + far)
+                { UseShellExecute = false, RedirectStandardError = true }
+            };
+            socat.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (received) received.Add(e.Data); };
+            socat.Start();
+            socat.BeginErrorReadLine();
+            for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(50);
+            Thread.Sleep(options == null ? 0 : 700); // the stand-in starting under mono
+        }
+
+        // The lines the stand-in received.
+        public List<string> Received
+        {
+            get { lock (received) return received.Where(l => l.StartsWith("board <- ")).Select(l => l.Substring(9)).ToList(); }
+        }
+
+        public void Dispose()
+        {
+            try { socat.Kill(); socat.WaitForExit(2000); } catch (Exception) { }
+        }
+    }
+
+    public static class BoardDriving
+    {
+        // Picks the line's port from the drop-down and presses OPEN; answers the "Read Device
+        // Configuration?" question, if it comes, with answer.
+        public static void Open(this FormDriver ui, BoardLine line, string answer = "No")
+        {
+            ComboBox ports = ui.Get<ComboBox>("comboBox_Comport_PortSelection");
+            Raise(ports, "OnDropDown");
+            ports.SelectedItem = line.Port;
+            Raise(ports, "OnDropDownClosed");
+            ui.Answer(() => ui.Click("button_Comport_PortSelection_Open"),
+                box => box.BeginInvoke(new MethodInvoker(() =>
+                    ((Button)FormDriver.Find(box, c => c is Button && c.Text.Replace("&", "") == answer)).PerformClick())),
+                "Connected to", 1500);
+        }
+
+        public static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
