@@ -467,17 +467,14 @@ namespace VelneZa
                         // A trailing C is appended to the command when Continuous is ticked.
                         command_str = command_str + "C";
                     }
-                    else
-                    {
-                        // Without Continuous the checkbox is locked so its state cannot change
-                        // during the test.
-                        checkBox_TxContinuous.Enabled = false;
-                    }
                 }
             }
             else
             {
                 command_str = "$OC0,";
+                disable_controls_during_tx_test(false);
+                groupBox_Transmit_EnabledChanged(sender, e);
+                radioButton_Tx512.Checked = radioButton_Tx1200.Checked = radioButton_Tx2400.Checked = radioButton_TxUnmodulated.Checked = false;
             }
 
             // $$$ enters config mode before each command, and the 100 ms pauses give the device

@@ -22,6 +22,7 @@ namespace Tests
         public BoardLine(string options = "")
         {
             EvletixSerial.SerialEventPump.Start();
+            File.Delete(Port); // a link left by a killed run
             string far = options == null
                 ? "pty,raw,echo=0,link=/tmp/evletix-nothing-" + Port.Substring(5)
                 : "EXEC:\"mono " + Environment.GetEnvironmentVariable("EVLETIX_BOARD") + " " + options + "\"";
@@ -45,7 +46,7 @@ namespace Tests
 
         public void Dispose()
         {
-            try { socat.Kill(); socat.WaitForExit(2000); } catch (Exception) { }
+            try { socat.Kill(); socat.WaitForExit(2000); File.Delete(Port); } catch (Exception) { }
         }
     }
 

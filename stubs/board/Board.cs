@@ -4,7 +4,8 @@
 // the settings that $S... commands write, checking each checksum by the rule the program's
 // receive handler uses for the matching reply, and answers every $G... read from them.
 // Every line it receives is printed on standard error.
-// Options: --product NAME (EVLETIX2), --firmware VERSION (V2.01), --coded 0|1 (1), --rssi N (-87).
+// Options: --product NAME (EVLETIX2), --firmware VERSION (V2.01), --coded 0|1 (1), --rssi N (-87),
+// --lbt-fault (its $LBT answers carry a wrong checksum, as a fault on the line would).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -46,18 +47,19 @@ namespace EvletixBoard
         };
 
         static string product = "EVLETIX2", firmware = "V2.01", coded = "1", rssi = "-87";
-        static bool txTest, rxTest;
+        static bool txTest, rxTest, lbtFault;
         static readonly Stream output = Console.OpenStandardOutput();
 
         static void Main(string[] args)
         {
-            for (int i = 0; i + 1 < args.Length; i += 2)
+            for (int i = 0; i + 1 < args.Length; i++)
             {
                 if (args[i] == "--product") product = args[i + 1];
                 else if (args[i] == "--firmware") firmware = args[i + 1];
                 else if (args[i] == "--coded") coded = args[i + 1];
                 else if (args[i] == "--rssi") rssi = args[i + 1];
             }
+            lbtFault = args.Contains("--lbt-fault");
             Stream input = Console.OpenStandardInput();
             var line = new List<byte>();
             int b;
@@ -114,8 +116,9 @@ namespace EvletixBoard
             {
                 string tag = command.Substring(2);
                 string[] kept = Settings[tag];
-                string reply = "$" + tag + "^" + string.Join("^", kept) + "^" + Checksum(Layouts[tag], kept);
-                return tag == "LBT" ? reply + "^" : reply;
+                int? sum = Checksum(Layouts[tag], kept);
+                if (tag == "LBT") return "$LBT^" + string.Join("^", kept) + "^" + (lbtFault ? sum + 1 : sum) + "^";
+                return "$" + tag + "^" + string.Join("^", kept) + "^" + sum;
             }
             if (command.StartsWith("$S") && Layouts.ContainsKey(command.Substring(2)))
             {
