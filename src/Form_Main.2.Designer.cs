@@ -727,7 +727,7 @@ namespace VelneZa
             this.comboBox_Protocol_ProtocolSelection.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_Protocol_ProtocolSelection.FormattingEnabled = true;
             this.comboBox_Protocol_ProtocolSelection.Items.AddRange(new object[] {
-            "Sample"});
+            "Scope"});
             this.comboBox_Protocol_ProtocolSelection.Location = new System.Drawing.Point(66, 21);
             this.comboBox_Protocol_ProtocolSelection.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.comboBox_Protocol_ProtocolSelection.Name = "comboBox_Protocol_ProtocolSelection";

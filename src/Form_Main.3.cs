@@ -376,7 +376,7 @@ namespace VelneZa
                             else if (recDataSplit[posUartEncoderType].Equals("N"))
                                 comboBox_Protocol_Settings_EncoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Protocol_Settings_EncoderType.Text = "Numeric"));
 
-                            else if (recDataSplit[posUartEncoderType].Equals("F"))
+                            else if (recDataSplit[posUartEncoderType].Equals("T"))
                                 comboBox_Protocol_Settings_EncoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Protocol_Settings_EncoderType.Text = "Tone Only"));
 
                             else if (recDataSplit[posUartEncoderType].Equals("R"))
@@ -491,22 +491,6 @@ namespace VelneZa
                         }
                         else
                         {
-                            // The enable letter drives the NoRepeatCancel checkbox in reverse: "E"
-                            // clears it and "D" sets it.
-                            if (recDataSplit[posZONE1Enable].Equals("E"))
-                            {
-                                this.checkBox_Zones_Zone1_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone1_NoRepeatCancel.Checked = false));
-                            }
-                            else if (recDataSplit[posZONE1Enable].Equals("D"))
-                            {
-                                this.checkBox_Zones_Zone1_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone1_NoRepeatCancel.Checked = true));
-                            }
-                            else
-                            {
-                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 1 Wrong Enable Data Error!\r\n")));
-                                verifyReadFail = true;
-                            }
-
                             if (recDataSplit[posZONE1DecoderType].Equals("A"))
                                 this.comboBox_Zones_Zone1_DecoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Zones_Zone1_DecoderType.Text = "AlphaNumeric"));
 
@@ -619,6 +603,23 @@ namespace VelneZa
                                 verifyReadFail = true;
                             }
 
+                            // The enable letter drives the NoRepeatCancel checkbox in reverse: "E"
+                            // clears it and "D" sets it.
+                            // It is set after the repeat amount, whose change runs update_Form.
+                            if (recDataSplit[posZONE1Enable].Equals("E"))
+                            {
+                                this.checkBox_Zones_Zone1_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone1_NoRepeatCancel.Checked = false));
+                            }
+                            else if (recDataSplit[posZONE1Enable].Equals("D"))
+                            {
+                                this.checkBox_Zones_Zone1_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone1_NoRepeatCancel.Checked = true));
+                            }
+                            else
+                            {
+                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 1 Wrong Enable Data Error!\r\n")));
+                                verifyReadFail = true;
+                            }
+
                             // Only a delay of exactly "1" gets the singular "Sec"; every other
                             // value gets "Secs". The text is built from the raw field, so the
                             // combo box must contain a matching entry for it to appear selected.
@@ -675,22 +676,6 @@ namespace VelneZa
                         }
                         else
                         {
-                            // Zone 2 follows zone 1's layout and checksum. An enable of "E" clears
-                            // NoRepeatCancel.
-                            if (recDataSplit[posZONE2Enable].Equals("E"))
-                            {
-                                this.checkBox_Zones_Zone2_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone2_NoRepeatCancel.Checked = false));
-                            }
-                            else if (recDataSplit[posZONE2Enable].Equals("D"))
-                            {
-                                this.checkBox_Zones_Zone2_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone2_NoRepeatCancel.Checked = true));
-                            }
-                            else
-                            {
-                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 2 Wrong Enable Data Error!\r\n")));
-                                verifyReadFail = true;
-                            }
-
                             if (recDataSplit[posZONE2DecoderType].Equals("A"))
                                 this.comboBox_Zones_Zone2_DecoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Zones_Zone2_DecoderType.Text = "AlphaNumeric"));
 
@@ -793,6 +778,22 @@ namespace VelneZa
                                 verifyReadFail = true;
                             }
 
+                            // Zone 2 follows zone 1's layout and checksum. An enable of "E" clears
+                            // NoRepeatCancel.
+                            if (recDataSplit[posZONE2Enable].Equals("E"))
+                            {
+                                this.checkBox_Zones_Zone2_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone2_NoRepeatCancel.Checked = false));
+                            }
+                            else if (recDataSplit[posZONE2Enable].Equals("D"))
+                            {
+                                this.checkBox_Zones_Zone2_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone2_NoRepeatCancel.Checked = true));
+                            }
+                            else
+                            {
+                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 2 Wrong Enable Data Error!\r\n")));
+                                verifyReadFail = true;
+                            }
+
                             if (recDataSplit[posZONE2RepeatDelay].Equals("1"))
                                 comboBox_Zones_Zone2_RepeatTime.BeginInvoke(new MethodInvoker(() => comboBox_Zones_Zone2_RepeatTime.Text = recDataSplit[posZONE2RepeatDelay] + " Sec"));
 
@@ -846,22 +847,6 @@ namespace VelneZa
                         }
                         else
                         {
-                            // Zone 3 follows zone 1's layout and checksum. An enable of "E" clears
-                            // NoRepeatCancel.
-                            if (recDataSplit[posZONE3Enable].Equals("E"))
-                            {
-                                this.checkBox_Zones_Zone3_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone3_NoRepeatCancel.Checked = false));
-                            }
-                            else if (recDataSplit[posZONE3Enable].Equals("D"))
-                            {
-                                this.checkBox_Zones_Zone3_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone3_NoRepeatCancel.Checked = true));
-                            }
-                            else
-                            {
-                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 3 Wrong Enable Data Error!\r\n")));
-                                verifyReadFail = true;
-                            }
-
                             if (recDataSplit[posZONE3DecoderType].Equals("A"))
                                 this.comboBox_Zones_Zone3_DecoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Zones_Zone3_DecoderType.Text = "AlphaNumeric"));
 
@@ -964,6 +949,22 @@ namespace VelneZa
                                 verifyReadFail = true;
                             }
 
+                            // Zone 3 follows zone 1's layout and checksum. An enable of "E" clears
+                            // NoRepeatCancel.
+                            if (recDataSplit[posZONE3Enable].Equals("E"))
+                            {
+                                this.checkBox_Zones_Zone3_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone3_NoRepeatCancel.Checked = false));
+                            }
+                            else if (recDataSplit[posZONE3Enable].Equals("D"))
+                            {
+                                this.checkBox_Zones_Zone3_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone3_NoRepeatCancel.Checked = true));
+                            }
+                            else
+                            {
+                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 3 Wrong Enable Data Error!\r\n")));
+                                verifyReadFail = true;
+                            }
+
                             if (recDataSplit[posZONE3RepeatDelay].Equals("1"))
                                 comboBox_Zones_Zone3_RepeatTime.BeginInvoke(new MethodInvoker(() => comboBox_Zones_Zone3_RepeatTime.Text = recDataSplit[posZONE3RepeatDelay] + " Sec"));
 
@@ -1017,22 +1018,6 @@ namespace VelneZa
                         }
                         else
                         {
-                            // Zone 4 follows zone 1's layout and checksum. An enable of "E" clears
-                            // NoRepeatCancel.
-                            if (recDataSplit[posZONE4Enable].Equals("E"))
-                            {
-                                this.checkBox_Zones_Zone4_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone4_NoRepeatCancel.Checked = false));
-                            }
-                            else if (recDataSplit[posZONE4Enable].Equals("D"))
-                            {
-                                this.checkBox_Zones_Zone4_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone4_NoRepeatCancel.Checked = true));
-                            }
-                            else
-                            {
-                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 4 Wrong Enable Data Error!\r\n")));
-                                verifyReadFail = true;
-                            }
-
                             if (recDataSplit[posZONE4DecoderType].Equals("A"))
                                 this.comboBox_Zones_Zone4_DecoderType.BeginInvoke(new MethodInvoker(() => this.comboBox_Zones_Zone4_DecoderType.Text = "AlphaNumeric"));
 
@@ -1132,6 +1117,22 @@ namespace VelneZa
                             else
                             {
                                 if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 4 Wrong Repeat Cycle Data Error!\r\n")));
+                                verifyReadFail = true;
+                            }
+
+                            // Zone 4 follows zone 1's layout and checksum. An enable of "E" clears
+                            // NoRepeatCancel.
+                            if (recDataSplit[posZONE4Enable].Equals("E"))
+                            {
+                                this.checkBox_Zones_Zone4_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone4_NoRepeatCancel.Checked = false));
+                            }
+                            else if (recDataSplit[posZONE4Enable].Equals("D"))
+                            {
+                                this.checkBox_Zones_Zone4_NoRepeatCancel.BeginInvoke(new MethodInvoker(() => this.checkBox_Zones_Zone4_NoRepeatCancel.Checked = true));
+                            }
+                            else
+                            {
+                                if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n Zone 4 Wrong Enable Data Error!\r\n")));
                                 verifyReadFail = true;
                             }
 

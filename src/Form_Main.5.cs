@@ -25,6 +25,9 @@ namespace VelneZa
             // Declared outside the try so the finally block can dispose it on every exit path,
             // including the many early "return false" statements inside the try.
             StreamReader inputReader = null;
+            // Each zone's allow-repeats flag is applied after its repeat amount, whose change
+            // runs update_Form and would untick the box while the previous amount is kept.
+            bool zone1NoRepeatCancel = false, zone2NoRepeatCancel = false, zone3NoRepeatCancel = false, zone4NoRepeatCancel = false;
             try
             {
                 // A missing or locked file throws here and is handled by the general catch below.
@@ -197,11 +200,11 @@ namespace VelneZa
                     string[] substrings = text_line.Split(',');
                     if (substrings[1].Equals("Enabled"))
                     {
-                        checkBox_Zones_Zone1_NoRepeatCancel.Checked = true;
+                        zone1NoRepeatCancel = true;
                     }
                     else if (substrings[1].Equals("Disabled"))
                     {
-                        checkBox_Zones_Zone1_NoRepeatCancel.Checked = false;
+                        zone1NoRepeatCancel = false;
                     }
                     else
                     {
@@ -282,6 +285,7 @@ namespace VelneZa
                 {
                     string[] substrings = text_line.Split(',');
                     comboBox_Zones_Zone1_RepeatAmount.Text = substrings[1];
+                    checkBox_Zones_Zone1_NoRepeatCancel.Checked = zone1NoRepeatCancel;
                 }
                 else
                 {
@@ -331,11 +335,11 @@ namespace VelneZa
                     string[] substrings = text_line.Split(',');
                     if (substrings[1].Equals("Enabled"))
                     {
-                        checkBox_Zones_Zone2_NoRepeatCancel.Checked = true;
+                        zone2NoRepeatCancel = true;
                     }
                     else if (substrings[1].Equals("Disabled"))
                     {
-                        checkBox_Zones_Zone2_NoRepeatCancel.Checked = false;
+                        zone2NoRepeatCancel = false;
                     }
                     else
                     {
@@ -408,6 +412,7 @@ namespace VelneZa
                 {
                     string[] substrings = text_line.Split(',');
                     comboBox_Zones_Zone2_RepeatAmount.Text = substrings[1];
+                    checkBox_Zones_Zone2_NoRepeatCancel.Checked = zone2NoRepeatCancel;
                 }
                 else
                 {
@@ -454,11 +459,11 @@ namespace VelneZa
                     string[] substrings = text_line.Split(',');
                     if (substrings[1].Equals("Enabled"))
                     {
-                        checkBox_Zones_Zone3_NoRepeatCancel.Checked = true;
+                        zone3NoRepeatCancel = true;
                     }
                     else if (substrings[1].Equals("Disabled"))
                     {
-                        checkBox_Zones_Zone3_NoRepeatCancel.Checked = false;
+                        zone3NoRepeatCancel = false;
                     }
                     else
                     {
@@ -531,6 +536,7 @@ namespace VelneZa
                 {
                     string[] substrings = text_line.Split(',');
                     comboBox_Zones_Zone3_RepeatAmount.Text = substrings[1];
+                    checkBox_Zones_Zone3_NoRepeatCancel.Checked = zone3NoRepeatCancel;
                 }
                 else
                 {
@@ -578,11 +584,11 @@ namespace VelneZa
                     string[] substrings = text_line.Split(',');
                     if (substrings[1].Equals("Enabled"))
                     {
-                        checkBox_Zones_Zone4_NoRepeatCancel.Checked = true;
+                        zone4NoRepeatCancel = true;
                     }
                     else if (substrings[1].Equals("Disabled"))
                     {
-                        checkBox_Zones_Zone4_NoRepeatCancel.Checked = false;
+                        zone4NoRepeatCancel = false;
                     }
                     else
                     {
@@ -655,6 +661,7 @@ namespace VelneZa
                 {
                     string[] substrings = text_line.Split(',');
                     comboBox_Zones_Zone4_RepeatAmount.Text = substrings[1];
+                    checkBox_Zones_Zone4_NoRepeatCancel.Checked = zone4NoRepeatCancel;
                 }
                 else
                 {

@@ -104,6 +104,8 @@ namespace VelneZa
 
                 tabControl_Main.Enabled = true; //enable after read attempt is done
                 buttons_LoadSaveReadWriteSend_Enable(true);
+                // The replies set the controls through queued invokes; the form's rules run after them, as after LOAD.
+                BeginInvoke(new MethodInvoker(update_Form));
             }
         }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -86,6 +87,7 @@ namespace Tests
         [Fact]
         public void Read_AnsweredYesAtOpen_BringsTheBoardSettingsIntoEveryTab()
         {
+            string path = Path.Combine(Path.GetTempPath(), "evletix-test-" + Path.GetRandomFileName() + ".evletix");
             using (var line = new BoardLine())
             using (var ui = new FormDriver())
             {
@@ -115,7 +117,28 @@ namespace Tests
                 Assert.True(ui.Get<CheckBox>("checkBox_Enable_LBT").Checked);
                 Assert.Equal("-80", ui["maskedTextBox_Offset"].Text);
                 Assert.Equal("5", ui["maskedTextBox_WaitTime"].Text);
+                Assert.Equal("Scope", ui["comboBox_Protocol_ProtocolSelection"].Text);
+                Assert.True(ui.Get<CheckBox>("checkBox_Zones_Zone1_NoRepeatCancel").Checked);
+                foreach (string zone in new[] { "2", "3", "4" })
+                    Assert.False(ui.Get<CheckBox>("checkBox_Zones_Zone" + zone + "_NoRepeatCancel").Checked);
+
+                ui.Click("button_WriteConfig");
+                Assert.EndsWith(" Writing to Device..... OK!\n", ui.Log);
+                Assert.Contains(line.Received, l => l.StartsWith("$SZ1,D,"));
+                Assert.Contains(line.Received, l => l.StartsWith("$SZ2,E,"));
+
+                ui.Answer(() => ui.Click("button_SaveConfig"), d => OfflineTests.Choose(d, path));
+                string[] saved = File.ReadAllLines(path);
+                Assert.Contains("PROTOCOL SELECT,Scope", saved);
+                Assert.Contains("ZONES ZONE1 ALLOW REPEATS WITHOUT CANCEL,Enabled", saved);
             }
+            using (var ui = new FormDriver())
+            {
+                ui.Answer(() => ui.Click("button_LoadConfig"), d => OfflineTests.Choose(d, path));
+                Assert.EndsWith(" Loading Configuration File..... OK!\n", ui.Log);
+                Assert.True(ui.Get<CheckBox>("checkBox_Zones_Zone1_NoRepeatCancel").Checked);
+            }
+            File.Delete(path);
         }
 
         [Fact]
@@ -128,6 +151,7 @@ namespace Tests
                 Assert.True(ui.WaitFor("Connected to EVLETIX2"));
                 ui.Type("textBox_Identification", "WRITTEN_01");
                 ui.Get<ComboBox>("comboBox_Comport_PortSettings_BaudRate").Text = "4800";
+                ui.Get<ComboBox>("comboBox_Protocol_Settings_EncoderType").Text = "Tone Only";
                 ui.Type("textBox_Zones_Zone3_Ric", "0300024");
                 ui.Type("textBox_Zones_Zone3_CloseMessage", "Z3 WRITTEN");
                 ui.Get<ComboBox>("comboBox_System_ShutdownPower_NominalSupply").Text = "9.0V";
@@ -139,6 +163,7 @@ namespace Tests
 
                 ui.Type("textBox_Identification", "CHANGED_01");
                 ui.Get<ComboBox>("comboBox_Comport_PortSettings_BaudRate").Text = "9600";
+                ui.Get<ComboBox>("comboBox_Protocol_Settings_EncoderType").Text = "Alpha";
                 ui.Type("textBox_Zones_Zone3_Ric", "0100024");
                 ui.Type("textBox_Zones_Zone3_CloseMessage", "CHANGED");
                 ui.Get<ComboBox>("comboBox_System_ShutdownPower_NominalSupply").Text = "12.0V";
@@ -149,6 +174,7 @@ namespace Tests
                 ui.Pump(300);
                 Assert.Equal("WRITTEN_01", ui["textBox_Identification"].Text);
                 Assert.Equal("4800", ui["comboBox_Comport_PortSettings_BaudRate"].Text);
+                Assert.Equal("Tone Only", ui["comboBox_Protocol_Settings_EncoderType"].Text);
                 Assert.Equal("0300024", ui["textBox_Zones_Zone3_Ric"].Text);
                 Assert.Equal("Z3 WRITTEN", ui["textBox_Zones_Zone3_CloseMessage"].Text);
                 Assert.Equal("9.0V", ui["comboBox_System_ShutdownPower_NominalSupply"].Text);

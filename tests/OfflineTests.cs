@@ -16,6 +16,7 @@ namespace Tests
                 Assert.Equal("9600", ui["comboBox_Comport_PortSettings_BaudRate"].Text);
                 Assert.Equal("None", ui["comboBox_Comport_PortSettings_Parity"].Text);
                 Assert.Equal("0100008", ui["textBox_Zones_Zone1_Ric"].Text);
+                Assert.Equal("Scope", ui["comboBox_Protocol_ProtocolSelection"].Text);
                 var tabs = ui.Get<TabControl>("tabControl_Main").TabPages.Cast<TabPage>().Select(t => t.Name).ToList();
                 Assert.Equal(new[] { "tabPage_ComPort", "tabPage_Protocol", "tabPage_Defaults", "tabPage_Zones", "tabPage_System", "tabPage_TxSettings" }, tabs);
                 Assert.False(ui["button_ReadConfig"].Enabled);
@@ -23,7 +24,7 @@ namespace Tests
         }
 
         // Types a file name into the open file dialog and confirms it.
-        static void Choose(Form dialog, string path)
+        internal static void Choose(Form dialog, string path)
         {
             FormDriver.Find(dialog, c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*.")).Text = path;
             ((Button)FormDriver.Find(dialog, c => c is Button && (c.Text == "Save" || c.Text == "Open"))).PerformClick();
