@@ -35,7 +35,11 @@ namespace Tests
             socat.Start();
             socat.BeginErrorReadLine();
             for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(50);
-            Thread.Sleep(options == null ? 0 : 700); // the stand-in starting under mono
+            for (int i = 0; options != null && i < 300; i++) // the stand-in starting under mono
+            {
+                lock (received) if (received.Contains("board: ready")) break;
+                Thread.Sleep(50);
+            }
         }
 
         // The lines the stand-in received.

@@ -14,7 +14,7 @@ namespace Tests
             using (var ui = new FormDriver())
             {
                 ui.Open(line);
-                Assert.True(ui.WaitFor("Connected to EVLETIX2 (Firmware Version: V2.01)"));
+                Assert.True(ui.WaitFor("Connected to EVLETIX2 (Firmware Version: V2.01)"), ui.Log + string.Join("\n", line.Received));
                 Assert.Contains("Port OPENED!\n Connecting to Device.....  Verifiying EVLETIX Firmware and CCP Compatibility..... PASSED!", ui.Log);
                 Assert.Contains("$GPID", line.Received);
                 Assert.True(ui["button_ReadConfig"].Enabled);

@@ -60,6 +60,7 @@ namespace EvletixBoard
                 else if (args[i] == "--rssi") rssi = args[i + 1];
             }
             lbtFault = args.Contains("--lbt-fault");
+            Console.Error.WriteLine("board: ready");
             Stream input = Console.OpenStandardInput();
             var line = new List<byte>();
             int b;
