@@ -92,15 +92,9 @@ namespace VelneZa
                 Thread.Sleep(250);
 
                 if ((verifyReadFail == true) || (deviceNotFound == true))
-                {
-                    richTextBox_MessageBox.SelectionColor = Color.Red; //red for fail
-                    richTextBox_MessageBox.AppendText("READ ERROR!\r\n");
-                }
+                    appendToRichTextBox(Color.Red, "READ ERROR!\r\n");
                 else
-                {
-                    richTextBox_MessageBox.SelectionColor = Color.Yellow; //yellow for success
-                    richTextBox_MessageBox.AppendText("OK!\r\n");
-                }
+                    appendToRichTextBox(Color.Yellow, "OK!\r\n");
 
                 tabControl_Main.Enabled = true; //enable after read attempt is done
                 buttons_LoadSaveReadWriteSend_Enable(true);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -61,19 +60,13 @@ namespace Tests
         public static void Open(this FormDriver ui, BoardLine line, string answer = "No")
         {
             ComboBox ports = ui.Get<ComboBox>("comboBox_Comport_PortSelection");
-            Raise(ports, "OnDropDown");
+            FormDriver.Raise(ports, "OnDropDown");
             ports.SelectedItem = line.Port;
-            Raise(ports, "OnDropDownClosed");
+            FormDriver.Raise(ports, "OnDropDownClosed");
             ui.Answer(() => ui.Click("button_Comport_PortSelection_Open"),
                 box => box.BeginInvoke(new MethodInvoker(() =>
                     ((Button)FormDriver.Find(box, c => c is Button && c.Text.Replace("&", "") == answer)).PerformClick())),
                 "Connected to", 1500);
-        }
-
-        public static void Raise(Control control, string method)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(control, new object[] { EventArgs.Empty });
         }
     }
 }

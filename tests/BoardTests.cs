@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,7 +17,7 @@ namespace Tests
                 Assert.Contains("Port OPENED!\n Connecting to Device.....  Verifiying EVLETIX Firmware and CCP Compatibility..... PASSED!", ui.Log);
                 Assert.Contains("$GPID", line.Received);
                 Assert.True(ui["button_ReadConfig"].Enabled);
-                Assert.Contains(ui.Get<TabControl>("tabControl_Main").TabPages.Cast<TabPage>(), t => t.Name == "tabPage_LBT");
+                Assert.True(ui.HasTab("tabPage_LBT"));
                 ui.Click("button_Comport_PortSelection_Close");
                 Assert.EndsWith("Port CLOSED!\n", ui.Log);
             }
@@ -87,7 +86,7 @@ namespace Tests
         [Fact]
         public void Read_AnsweredYesAtOpen_BringsTheBoardSettingsIntoEveryTab()
         {
-            string path = Path.Combine(Path.GetTempPath(), "evletix-test-" + Path.GetRandomFileName() + ".evletix");
+            string path = OfflineTests.TempConfigPath();
             using (var line = new BoardLine())
             using (var ui = new FormDriver())
             {

@@ -58,7 +58,7 @@ namespace Tests
         {
             Control c = this[name];
             c.Text = text;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            Raise(c, "OnLeave");
         }
 
         // Answers the next modal dialog (a file dialog or a message box) that opens while act
@@ -82,6 +82,18 @@ namespace Tests
             var watch = Stopwatch.StartNew();
             while (!answered && watch.ElapsedMilliseconds < wait) { Application.DoEvents(); Thread.Sleep(10); }
             timer.Stop();
+        }
+
+        // Calls a control's protected On... method, as its own event would.
+        public static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public bool HasTab(string name)
+        {
+            return Get<TabControl>("tabControl_Main").TabPages.Cast<TabPage>().Any(t => t.Name == name);
         }
 
         public static Control Find(Control root, Func<Control, bool> match)

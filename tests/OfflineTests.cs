@@ -30,10 +30,15 @@ namespace Tests
             ((Button)FormDriver.Find(dialog, c => c is Button && (c.Text == "Save" || c.Text == "Open"))).PerformClick();
         }
 
+        internal static string TempConfigPath()
+        {
+            return Path.Combine(Path.GetTempPath(), "evletix-test-" + Path.GetRandomFileName() + ".evletix");
+        }
+
         [Fact]
         public void SaveThenLoad_BringsBackTheSavedValues()
         {
-            string path = Path.Combine(Path.GetTempPath(), "evletix-test-" + Path.GetRandomFileName() + ".evletix");
+            string path = TempConfigPath();
             using (var ui = new FormDriver())
             {
                 ui.Type("textBox_Identification", "SAVED_0001");
@@ -60,7 +65,7 @@ namespace Tests
         [InlineData("SOME OTHER FILE V2.01")]
         public void Load_IncompatibleFile_LoadsDefaultsAndWarns(string header)
         {
-            string path = Path.Combine(Path.GetTempPath(), "evletix-test-" + Path.GetRandomFileName() + ".evletix");
+            string path = TempConfigPath();
             File.WriteAllText(path, header + "\r\nIDENTIFICATION,OTHER_0001\r\n");
             using (var ui = new FormDriver())
             {
@@ -142,8 +147,7 @@ namespace Tests
         {
             using (var ui = new FormDriver())
             {
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(ui["label_ScopeLogo"], new object[] { System.EventArgs.Empty });
+                FormDriver.Raise(ui["label_ScopeLogo"], "OnClick");
                 Assert.Contains("Jane Doe MMXXI", ui.Log);
             }
         }

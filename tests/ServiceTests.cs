@@ -19,11 +19,6 @@ namespace Tests
                 .Invoke(bar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
 
-        static bool HasTab(FormDriver ui, string name)
-        {
-            return ui.Get<TabControl>("tabControl_Main").TabPages.Cast<TabPage>().Any(t => t.Name == name);
-        }
-
         [Fact]
         public void Calibration_OnlyWithThePasswordAndAnOpenPort_SendsPowerAndOffset()
         {
@@ -41,7 +36,7 @@ namespace Tests
                 Assert.True(ui["groupBox_TxSettings_Calibration_PowerLevel"].Enabled);
                 Assert.True(ui["groupBox_TxSettings_Calibration_FrequencyOffset"].Enabled);
                 Assert.True(ui["groupBox_Transmit"].Enabled);
-                Assert.False(HasTab(ui, "tabPage_TestMode"));
+                Assert.False(ui.HasTab("tabPage_TestMode"));
 
                 Release(ui, "trackBar_TxSettings_Calibration_PowerLevel", 123);
                 Release(ui, "trackBar_TxSettings_Calibration_FrequencyOffset", 17);
@@ -113,8 +108,8 @@ namespace Tests
                 Assert.True(ui["groupBox_Transmit"].Enabled);
                 Assert.False(ui["radioButton_TxUnmodulated"].Enabled);
                 Assert.False(ui["checkBox_TxContinuous"].Enabled);
-                Assert.False(HasTab(ui, "tabPage_TestMode"));
-                Assert.False(HasTab(ui, "tabPage_LBT"));
+                Assert.False(ui.HasTab("tabPage_TestMode"));
+                Assert.False(ui.HasTab("tabPage_LBT"));
             }
         }
 
@@ -128,7 +123,7 @@ namespace Tests
                 Assert.True(ui.WaitFor("Connected to EVLETIX2"));
                 ui["textBox_TxSettings_Calibration_Password"].Text = TestModePassword;
                 ui.Pump(1500);
-                Assert.True(HasTab(ui, "tabPage_TestMode"));
+                Assert.True(ui.HasTab("tabPage_TestMode"));
                 CheckBox tx = ui.Get<CheckBox>("checkBox_TxTestMode"), rx = ui.Get<CheckBox>("checkBox_RxTestMode");
 
                 // Each tick asks the board for both states again; a user waits for the answers.
