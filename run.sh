@@ -12,6 +12,8 @@ dotnet build stubs/serial/Launcher.csproj -nologo -v q
 gcc -shared -fPIC -o stubs/serial/bin/ptyshim.so stubs/serial/ptyshim.c -ldl
 export EVLETIX_SHIM=$PWD/stubs/serial/bin/ptyshim.so
 export EVLETIX_BOARD=$PWD/stubs/board/bin/Debug/net48/EvletixBoard.exe
+# Mono's file dialog falls back to ~/Desktop when its remembered folder is gone; without it, it stops on a message box
+mkdir -p "$HOME/Desktop"
 
 case "$mode" in
   test)
