@@ -76,13 +76,14 @@ namespace VelneZa
         {
             try
             {
-                // DiscardInBuffer throws when the port is not open, so Close is skipped and an
-                // already closed port reports false.
+                // DiscardInBuffer throws when the port is not open or the adapter is gone; the
+                // port is still closed and false reported.
                 serialPort1.DiscardInBuffer();
                 serialPort1.Close();
             }
             catch
             {
+                serialPort1.Close();
                 return false;
             }
             return true;

@@ -93,7 +93,7 @@ namespace VelneZa
                         tempVerifyChecksum += recDataSplit[posPIDCodedOrNot][0];
 
                         // int.Parse throws on a non-numeric checksum field. The exception goes to
-                        // the catch below, so verifyReadFail is not set.
+                        // the catch below, which sets verifyReadFail.
                         if (tempVerifyChecksum != int.Parse(recDataSplit[posPIDChecksum]))
                         {
                             if (debug) richTextBox_MessageBox.BeginInvoke(new MethodInvoker(() => richTextBox_MessageBox.AppendText("\r\n PID Checksum Error!\r\n")));
@@ -1717,9 +1717,10 @@ namespace VelneZa
             }
             catch (Exception excep)
             {
-                // Any parse or index failure above ends handling of this line, and only the
-                // exception message is shown in red. The flags are not changed, and the next line
-                // is read normally.
+                // Any parse or index failure above ends handling of this line: the exception
+                // message is shown in red, a read in progress is marked as failed, and the next
+                // line is read normally.
+                verifyReadFail = true;
                 this.BeginInvoke(new richTextBoxDelegate(appendToRichTextBox), Color.Red, "\r\n" + excep.Message + "\r\n");
                 Console.WriteLine("Exception: " + excep.Message);
             }

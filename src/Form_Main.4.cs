@@ -240,7 +240,9 @@ namespace VelneZa
                 comboBox_Zones_Zone3_RepeatAmount.Text = "0 Repeats";
                 comboBox_Zones_Zone3_RepeatTime.Text = comboBox_Zones_Zone1_RepeatTime.Text;
                 comboBox_Zones_Zone3_RepeatAmount.Enabled = false;
-                comboBox_Zones_Zone4_RepeatAmount.Enabled = true;
+                comboBox_Zones_Zone4_RepeatAmount.Text = "0 Repeats";
+                comboBox_Zones_Zone4_RepeatTime.Text = comboBox_Zones_Zone1_RepeatTime.Text;
+                comboBox_Zones_Zone4_RepeatAmount.Enabled = false;
             }
             else
             {

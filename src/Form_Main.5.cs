@@ -72,11 +72,10 @@ namespace VelneZa
                 // control gets the value.
                 if (text_line.Contains("IDENTIFICATION"))
                 {
-                    // Split(',') keeps only substrings[1]. A value that itself contains a comma is
-                    // cut off at that comma, and anything after it is dropped without any error. A
-                    // line with no comma at all makes substrings[1] throw
-                    // IndexOutOfRangeException, which the general catch reports.
-                    string[] substrings = text_line.Split(',');
+                    // The split stops at the first comma, so a value that itself contains a comma
+                    // is kept whole in substrings[1]. A line with no comma at all makes
+                    // substrings[1] throw IndexOutOfRangeException, which the general catch reports.
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     // The value is copied as-is with no trimming. Spaces around the comma in the
                     // file end up in the text box.
                     textBox_Identification.Text = substrings[1];
@@ -305,10 +304,10 @@ namespace VelneZa
                 }
                 text_line = inputReader.ReadLine();
                 // The CLOSED MESSAGE line comes before OPEN MESSAGE in the file and goes to
-                // CloseMessage. A comma inside the message text truncates it, as noted above.
+                // CloseMessage. A comma inside the message text is kept, as noted above.
                 if (text_line.Contains("ZONES ZONE1 CLOSED MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone1_CloseMessage.Text = substrings[1];
                 }
                 else
@@ -319,7 +318,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE1 OPEN MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone1_OpenMessage.Text = substrings[1];
                 } 
                 else
@@ -433,7 +432,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE2 CLOSED MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone2_CloseMessage.Text = substrings[1];
                 }
                 else
@@ -444,7 +443,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE2 OPEN MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone2_OpenMessage.Text = substrings[1];
                 }
                 else
@@ -557,7 +556,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE3 CLOSED MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone3_CloseMessage.Text = substrings[1];
                 }
                 else
@@ -568,7 +567,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE3 OPEN MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone3_OpenMessage.Text = substrings[1];
                 }
                 else
@@ -682,7 +681,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE4 CLOSED MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone4_CloseMessage.Text = substrings[1];
                 }
                 else
@@ -693,7 +692,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("ZONES ZONE4 OPEN MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_Zones_Zone4_OpenMessage.Text = substrings[1];
                 }
                 else
@@ -834,7 +833,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("SYSTEM TEST CALL MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_System_TestCall_Message.Text = substrings[1];
                 }
                 else
@@ -914,7 +913,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("SYSTEM RESET CALL MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_System_ResetCall_Message.Text = substrings[1];
                 }
                 else
@@ -982,7 +981,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("SYSTEM SHUTDOWN POWER MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_System_ShutdownPower_Message.Text = substrings[1];
                 }
                 else
@@ -1039,7 +1038,7 @@ namespace VelneZa
                 text_line = inputReader.ReadLine();
                 if (text_line.Contains("SYSTEM LOW POWER CALL MESSAGE"))
                 {
-                    string[] substrings = text_line.Split(',');
+                    string[] substrings = text_line.Split(new char[] { ',' }, 2);
                     textBox_System_LowPowerCall_Message.Text = substrings[1];
                 }
                 else

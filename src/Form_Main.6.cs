@@ -321,15 +321,16 @@ namespace VelneZa
                         FreqString = FreqString.Remove((FreqString.Length) - 1);
                         break;
 
-                    // For 8 and 9, 0.0001 is added to the rounded number and the text is rebuilt
-                    // from the double. The new text is not padded until the block below.
+                    // For 8 and 9, 0.0002 or 0.0001 is added to the rounded number and the text
+                    // is rebuilt from the double, rounded again to four decimals. The new text is
+                    // not padded until the block below.
                     case '8':
-                        FreqNumeric2 = FreqNumeric2 + 0.0001;     
+                        FreqNumeric2 = Math.Round(FreqNumeric2 + 0.0002, 4);     
                         FreqString = FreqNumeric2.ToString();
                         break;
 
                     case '9':
-                        FreqNumeric2 = FreqNumeric2 + 0.0001;     
+                        FreqNumeric2 = Math.Round(FreqNumeric2 + 0.0001, 4);     
                         FreqString = FreqNumeric2.ToString();
                         break;
                 }

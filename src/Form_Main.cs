@@ -37,6 +37,8 @@ namespace VelneZa {
 
                 tabControl_Main.Enabled = false; //make everything disabled while writing
                 buttons_LoadSaveReadWriteSend_Enable(false);
+                try
+                {
                 // Both flags are reset here and are only read again after send_SLBT. Any code that
                 // replies from the unit and clears deviceNotFound or sets verifyWriteFail has to
                 // run before that check.
@@ -77,9 +79,8 @@ namespace VelneZa {
                 string var_corr_Address = "0000000";
                 char var_corr_BeepType = 'A'; //..ABCD
 
-                // int.Parse throws on an empty or non-numeric baud rate. That exception would
-                // leave the tab control and buttons disabled, because re-enabling only happens at
-                // the end of this method.
+                // int.Parse throws on an empty or non-numeric baud rate; the catch at the end
+                // reports it and the controls are enabled again.
                 var_xx_BaudRate = int.Parse(comboBox_Comport_PortSettings_BaudRate.Text); //get dropdown setting, convert to int
 
                 // Unmatched text keeps the default set above, so each of these mappings falls back
@@ -911,9 +912,13 @@ namespace VelneZa {
                     richTextBox_MessageBox.SelectionColor = Color.Yellow; //yellow for success
                     richTextBox_MessageBox.AppendText("OK!\r\n");
                 }
+                }
+                catch (Exception excep)
+                {
+                    // A field that cannot be sent (an empty number, a short RIC or address) ends the write here.
+                    appendToRichTextBox(Color.Red, "WRITE ERROR!\r\n " + excep.Message + "\r\n");
+                }
 
-                // Controls are re-enabled only on this path. An exception thrown earlier in the
-                // method leaves them disabled.
                 tabControl_Main.Enabled = true; //enable after write attempt is done
                 buttons_LoadSaveReadWriteSend_Enable(true);
             }

@@ -20,6 +20,18 @@ namespace Tests
                 Assert.True(ui.HasTab("tabPage_LBT"));
                 ui.Click("button_Comport_PortSelection_Close");
                 Assert.EndsWith("Port CLOSED!\n", ui.Log);
+
+                // The line gone while the port is open, as when the adapter is pulled: CLOSE fails but releases the port.
+                using (var pulled = new BoardLine())
+                {
+                    ui.Open(pulled);
+                    Assert.True(ui.Get<System.IO.Ports.SerialPort>("serialPort1").IsOpen);
+                    pulled.Dispose();
+                    System.Threading.Thread.Sleep(500);
+                    ui.Click("button_Comport_PortSelection_Close");
+                    Assert.EndsWith("ERROR!\n", ui.Log);
+                    Assert.False(ui.Get<System.IO.Ports.SerialPort>("serialPort1").IsOpen);
+                }
             }
         }
 
@@ -195,6 +207,26 @@ namespace Tests
                 Assert.Contains(" Writing to Device..... WRITE ERROR!\n", ui.Log);
                 Assert.True(ui.WaitFor(" DEVICE REPLIED ERROR!"));
             }
+        }
+
+        [Fact]
+        public void Write_ShortRicFromAFile_SaysWriteError_AndUnlocksTheForm()
+        {
+            string path = OfflineTests.TempConfigPath();
+            using (var line = new BoardLine())
+            using (var ui = new FormDriver())
+            {
+                ui.Answer(() => ui.Click("button_SaveConfig"), d => OfflineTests.Choose(d, path));
+                File.WriteAllText(path, File.ReadAllText(path).Replace("ZONES ZONE2 RIC,0100016", "ZONES ZONE2 RIC,16"));
+                ui.Answer(() => ui.Click("button_LoadConfig"), d => OfflineTests.Choose(d, path));
+                ui.Open(line);
+                Assert.True(ui.WaitFor("Connected to EVLETIX2"));
+                ui.Click("button_WriteConfig");
+                Assert.Contains(" Writing to Device..... WRITE ERROR!\n", ui.Log);
+                Assert.True(ui["tabControl_Main"].Enabled);
+                Assert.True(ui["button_WriteConfig"].Enabled);
+            }
+            File.Delete(path);
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace Tests
             {
                 ui.Type("textBox_Identification", "SAVED_0001");
                 ui.Get<ComboBox>("comboBox_Zones_Zone2_BeepType").Text = "B";
-                ui.Type("textBox_System_TestCall_Message", "SAVED TEST");
+                ui.Type("textBox_System_TestCall_Message", "SAVED, TEST");
                 ui.Answer(() => ui.Click("button_SaveConfig"), d => Choose(d, path));
                 Assert.EndsWith(" Saving Configuration..... OK!\n", ui.Log);
                 Assert.StartsWith("EVLETIX CONFIGURATION FILE V2.01", File.ReadAllText(path));
@@ -55,7 +55,7 @@ namespace Tests
                 Assert.EndsWith(" Loading Configuration File..... OK!\n", ui.Log);
                 Assert.Equal("SAVED_0001", ui["textBox_Identification"].Text);
                 Assert.Equal("B", ui["comboBox_Zones_Zone2_BeepType"].Text);
-                Assert.Equal("SAVED TEST", ui["textBox_System_TestCall_Message"].Text);
+                Assert.Equal("SAVED, TEST", ui["textBox_System_TestCall_Message"].Text);
             }
             File.Delete(path);
         }
@@ -109,6 +109,21 @@ namespace Tests
                     Assert.Equal("0123456", ui["textBox_" + part + "_Ric"].Text);
                 }
                 Assert.Equal(resetStrings ? "EVLETIX Zone 3 Closed!" : "MY MESSAGE", ui["textBox_Zones_Zone3_CloseMessage"].Text);
+            }
+        }
+
+        [Fact]
+        public void RucOnZone1_SetsZones2To4ToNoRepeatsAndLocksThem()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Get<ComboBox>("comboBox_Zones_Zone4_RepeatAmount").Text = "3 Repeats";
+                ui.Get<ComboBox>("comboBox_Zones_Zone1_RepeatAmount").Text = "RUC";
+                foreach (string zone in new[] { "Zone2", "Zone3", "Zone4" })
+                {
+                    Assert.Equal("0 Repeats", ui["comboBox_Zones_" + zone + "_RepeatAmount"].Text);
+                    Assert.False(ui["comboBox_Zones_" + zone + "_RepeatAmount"].Enabled);
+                }
             }
         }
 
