@@ -39,7 +39,7 @@ namespace VelneZa
             InitializeComponent();
             // Replies end in "\r\n".
             serialPort1.NewLine = "\r\n";
-            serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataRecevingData);
+            serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
             LoadConfig_Default();
         }
 

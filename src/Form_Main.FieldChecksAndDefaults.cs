@@ -276,7 +276,7 @@ namespace VelneZa
             }
         }
 
-        public bool checkAddress_Validity2(string address)
+        public bool checkProtocolAddress_Validity(string address)
         {
             if (address.Equals("as received")) return true;
             else if (!address.All(char.IsDigit))

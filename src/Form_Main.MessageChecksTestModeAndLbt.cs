@@ -293,11 +293,11 @@ namespace VelneZa
         private void send_SLBT()
         {
             string sl_bt = "$SLBT,";
-            string disable_string = checkBox_Enable_LBT.Checked ? "E" : "D";
+            string enable_string = checkBox_Enable_LBT.Checked ? "E" : "D";
             // Starts the sum with the enable flag: 69 for "E" and 68 for "D".
-            int checksum = str_sum(disable_string);
+            int checksum = str_sum(enable_string);
 
-            sl_bt += disable_string + ",";
+            sl_bt += enable_string + ",";
             // The masked text is sent as shown, so the offset, threshold and wait time go out
             // exactly as they appear in the boxes, with no reformatting.
             sl_bt += maskedTextBox_Offset.Text + ",";

@@ -12,7 +12,7 @@ namespace VelneZa
     public partial class Form_Main : Form
     {
         #region Receive Data Handler
-        private void serialPort1_DataRecevingData(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
+        private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             try
             {
@@ -78,8 +78,8 @@ namespace VelneZa
                         int posPIDChecksum = 4;
                         // The PID checksum sums only the first three characters of the product
                         // name and the first character of the coded flag. The firmware version
-                        // field is not included. For example, "EVLETIX" gives 76 + 84 + 88 = 248, and
-                        // a coded flag of "1" adds 49, for a total of 297. A product name shorter
+                        // field is not included. For example, "EVLETIX" gives 69 + 86 + 76 = 231, and
+                        // a coded flag of "1" adds 49, for a total of 280. A product name shorter
                         // than three characters throws.
                         tempVerifyChecksum = 0;
 
@@ -1650,15 +1650,15 @@ namespace VelneZa
                         }
                         else
                         {
-                            int x = int.Parse(recDataSplit[posFQVFreq1]);
-                            int y = int.Parse(recDataSplit[posFQVFreq2]);
-                            int z = int.Parse(recDataSplit[posFQVFreq3]);
+                            int byte_Upper = int.Parse(recDataSplit[posFQVFreq1]);
+                            int byte_Centre = int.Parse(recDataSplit[posFQVFreq2]);
+                            int byte_Lower = int.Parse(recDataSplit[posFQVFreq3]);
 
                             String tempFREQ = "";
                             // Each field is written as at least two upper-case hex digits and the
                             // three are joined. For example, 1, 2 and 255 give "0102FF". A field
                             // above 255 produces more than two digits, which shifts the string.
-                            tempFREQ = tempFREQ + (x.ToString("X2")) + (y.ToString("X2")) + (z.ToString("X2"));
+                            tempFREQ = tempFREQ + (byte_Upper.ToString("X2")) + (byte_Centre.ToString("X2")) + (byte_Lower.ToString("X2"));
 
                             textBox_TxSettings_Frequency.BeginInvoke(new MethodInvoker(() => this.textBox_TxSettings_Frequency.Text = ConvertToFreq(tempFREQ)));
                         }

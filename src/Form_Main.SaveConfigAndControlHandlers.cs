@@ -226,7 +226,7 @@ namespace VelneZa
         /// </summary>
         public string ConvertToFreq(string Fqv_Str)
         {
-            double FreqNumeric2 = Convert.ToInt32(Fqv_Str, 16);
+            double FreqNumeric = Convert.ToInt32(Fqv_Str, 16);
             string FreqString, FreqAdjusted;
 
 
@@ -236,14 +236,14 @@ namespace VelneZa
             if (board_model == board_model_t.EVLETIX1)
             {
 
-                FreqNumeric2 = (FreqNumeric2 / 2);             //divide by 2
-                FreqNumeric2 = FreqNumeric2 + 0.5;
-                FreqNumeric2 = (FreqNumeric2) / 32768 + 0.75;           
+                FreqNumeric = (FreqNumeric / 2);             //divide by 2
+                FreqNumeric = FreqNumeric + 0.5;
+                FreqNumeric = (FreqNumeric) / 32768 + 0.75;           
                 // Multiplying by 7372800 and dividing by 1000000 turns the scaled value into MHz.
-                FreqNumeric2 = (FreqNumeric2 * 7372800) / 1000000;
+                FreqNumeric = (FreqNumeric * 7372800) / 1000000;
 
-                FreqNumeric2 = Math.Round(FreqNumeric2, 4);
-                FreqString = FreqNumeric2.ToString();
+                FreqNumeric = Math.Round(FreqNumeric, 4);
+                FreqString = FreqNumeric.ToString();
 
 
                 // Pads to eight characters, which assumes a three-digit MHz part. Example: "459.1"
@@ -283,9 +283,9 @@ namespace VelneZa
 
                 // Other last digits are moved onto the step. Index 7 is the fourth decimal of an
                 // eight-character value.
-                char C = FreqString[FreqString.Length - 1];
+                char lastDigit = FreqString[FreqString.Length - 1];
 
-                switch (C)
+                switch (lastDigit)
                 {
                     // A last digit of 1 or 2 becomes 0. Example: "459.1001" becomes "459.10001"
                     // after the insert, then "459.1000" once the last character is removed.
@@ -325,13 +325,13 @@ namespace VelneZa
                     // is rebuilt from the double, rounded again to four decimals. The new text is
                     // not padded until the block below.
                     case '8':
-                        FreqNumeric2 = Math.Round(FreqNumeric2 + 0.0002, 4);     
-                        FreqString = FreqNumeric2.ToString();
+                        FreqNumeric = Math.Round(FreqNumeric + 0.0002, 4);     
+                        FreqString = FreqNumeric.ToString();
                         break;
 
                     case '9':
-                        FreqNumeric2 = Math.Round(FreqNumeric2 + 0.0001, 4);     
-                        FreqString = FreqNumeric2.ToString();
+                        FreqNumeric = Math.Round(FreqNumeric + 0.0001, 4);     
+                        FreqString = FreqNumeric.ToString();
                         break;
                 }
                 FreqAdjusted = string.Format("{0:###.####}", FreqString);
@@ -353,12 +353,12 @@ namespace VelneZa
             {
                 // Non-EVLETIX1 formula: MHz = N * 40 / 8 / 65536, which is N * 5 / 65536. Example:
                 // 0x5BD1EC = 6017516 gives about 459.100036, shown as "459.1000".
-                FreqNumeric2 = FreqNumeric2 * 40;                    
-                FreqNumeric2 = FreqNumeric2 / 8;                    
-                FreqNumeric2 = FreqNumeric2 / Math.Pow(2, 16);       
-                FreqNumeric2 = Math.Round(FreqNumeric2, 4);              
+                FreqNumeric = FreqNumeric * 40;                    
+                FreqNumeric = FreqNumeric / 8;                    
+                FreqNumeric = FreqNumeric / Math.Pow(2, 16);       
+                FreqNumeric = Math.Round(FreqNumeric, 4);              
                 // F4 always gives four decimals, so this branch needs no manual padding.
-                FreqAdjusted = FreqNumeric2.ToString("F4");
+                FreqAdjusted = FreqNumeric.ToString("F4");
  
 
             }
@@ -583,7 +583,7 @@ namespace VelneZa
         private void textBox_Protocol_Settings_Address_Leave(object sender, EventArgs e)
         {
             update_Form();
-            if (checkAddress_Validity2(textBox_Protocol_Settings_Address.Text))
+            if (checkProtocolAddress_Validity(textBox_Protocol_Settings_Address.Text))
             {
                 if (!textBox_Protocol_Settings_Address.Text.Equals("as received"))
                     textBox_Protocol_Settings_Address.Text = padAddress(textBox_Protocol_Settings_Address.Text);

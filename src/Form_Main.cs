@@ -230,9 +230,9 @@ namespace VelneZa {
                     z1_opt_StandbyState = 'T';
 
                 z1_message_CloseMessage = textBox_Zones_Zone1_CloseMessage.Text; //no fancy formatting needed
-                int z1_len_CloseMessage = z1_message_CloseMessage.Length;
+                int len_CloseMessage = z1_message_CloseMessage.Length;
                 z1_message_OpenMessage = textBox_Zones_Zone1_OpenMessage.Text; //no fancy formatting needed
-                int z1_len_OpenMessage = z1_message_OpenMessage.Length;
+                int len_OpenMessage = z1_message_OpenMessage.Length;
 
                 // Only zone 1 maps "RUC" to 9. Zones 2 to 4 parse the first word as a number, so
                 // "RUC" there would throw FormatException.
@@ -267,9 +267,9 @@ namespace VelneZa {
                 var_checksum += z1_opt_StandbyState;
                 // Message characters are summed in full and sent unescaped. A comma inside a
                 // message adds an extra field to the frame.
-                for (int count = 0; count < z1_len_CloseMessage; count++)
+                for (int count = 0; count < len_CloseMessage; count++)
                     var_checksum += (Int32)z1_message_CloseMessage[count];
-                for (int count = 0; count < z1_len_OpenMessage; count++)
+                for (int count = 0; count < len_OpenMessage; count++)
                     var_checksum += (Int32)z1_message_OpenMessage[count];
                 // Numeric fields add their value. With 3 repeats and 30 as the time, they
                 // contribute 3 + 30 = 33.
@@ -336,11 +336,11 @@ namespace VelneZa {
                     z2_opt_StandbyState = 'T';
 
                 z2_message_CloseMessage = textBox_Zones_Zone2_CloseMessage.Text; //no fancy formatting needed
-                // The zone 1 length variables are reused for zone 2, and they are reassigned here
+                // The length variables declared for zone 1 are reused for zone 2, and they are reassigned here
                 // before the loops that read them.
-                z1_len_CloseMessage = z2_message_CloseMessage.Length;
+                len_CloseMessage = z2_message_CloseMessage.Length;
                 z2_message_OpenMessage = textBox_Zones_Zone2_OpenMessage.Text; //no fancy formatting needed
-                z1_len_OpenMessage = z2_message_OpenMessage.Length;
+                len_OpenMessage = z2_message_OpenMessage.Length;
 
                 //pull out the number from string, ignore the rest
                 string[] z2_splitString = comboBox_Zones_Zone2_RepeatAmount.Text.Split(' '); //cut off each time there's a space
@@ -360,9 +360,9 @@ namespace VelneZa {
                     var_checksum += (Int32)z2_opt_Ric[count]; //should be seven chrs
                 var_checksum += z2_opt_BeepType;
                 var_checksum += z2_opt_StandbyState;
-                for (int count = 0; count < z1_len_CloseMessage; count++)
+                for (int count = 0; count < len_CloseMessage; count++)
                     var_checksum += (Int32)z2_message_CloseMessage[count];
-                for (int count = 0; count < z1_len_OpenMessage; count++)
+                for (int count = 0; count < len_OpenMessage; count++)
                     var_checksum += (Int32)z2_message_OpenMessage[count];
                 var_checksum += z2_xx_NumberOfRepeats;
                 var_checksum += z2_xx_ResendTime;
@@ -425,9 +425,9 @@ namespace VelneZa {
 
                 z3_message_CloseMessage = textBox_Zones_Zone3_CloseMessage.Text; //no fancy formatting needed
                 // Same reuse for zone 3. The lengths come from the zone 3 text just read.
-                z1_len_CloseMessage = z3_message_CloseMessage.Length;
+                len_CloseMessage = z3_message_CloseMessage.Length;
                 z3_message_OpenMessage = textBox_Zones_Zone3_OpenMessage.Text; //no fancy formatting needed
-                z1_len_OpenMessage = z3_message_OpenMessage.Length;
+                len_OpenMessage = z3_message_OpenMessage.Length;
 
                 //pull out the number from string, ignore the rest
                 string[] z3_splitString = comboBox_Zones_Zone3_RepeatAmount.Text.Split(' '); //cut off each time there's a space
@@ -447,9 +447,9 @@ namespace VelneZa {
                     var_checksum += (Int32)z3_opt_Ric[count]; //should be seven chrs
                 var_checksum += z3_opt_BeepType;
                 var_checksum += z3_opt_StandbyState;
-                for (int count = 0; count < z1_len_CloseMessage; count++)
+                for (int count = 0; count < len_CloseMessage; count++)
                     var_checksum += (Int32)z3_message_CloseMessage[count];
-                for (int count = 0; count < z1_len_OpenMessage; count++)
+                for (int count = 0; count < len_OpenMessage; count++)
                     var_checksum += (Int32)z3_message_OpenMessage[count];
                 var_checksum += z3_xx_NumberOfRepeats;
                 var_checksum += z3_xx_ResendTime;
@@ -512,9 +512,9 @@ namespace VelneZa {
 
                 z4_message_CloseMessage = textBox_Zones_Zone4_CloseMessage.Text; //no fancy formatting needed
                 // Same reuse for zone 4.
-                z1_len_CloseMessage = z4_message_CloseMessage.Length;
+                len_CloseMessage = z4_message_CloseMessage.Length;
                 z4_message_OpenMessage = textBox_Zones_Zone4_OpenMessage.Text; //no fancy formatting needed
-                z1_len_OpenMessage = z4_message_OpenMessage.Length;
+                len_OpenMessage = z4_message_OpenMessage.Length;
 
                 //pull out the number from string, ignore the rest
                 string[] z4_splitString = comboBox_Zones_Zone4_RepeatAmount.Text.Split(' '); //cut off each time there's a space
@@ -534,9 +534,9 @@ namespace VelneZa {
                     var_checksum += (Int32)z4_opt_Ric[count]; //should be seven chrs
                 var_checksum += z4_opt_BeepType;
                 var_checksum += z4_opt_StandbyState;
-                for (int count = 0; count < z1_len_CloseMessage; count++)
+                for (int count = 0; count < len_CloseMessage; count++)
                     var_checksum += (Int32)z4_message_CloseMessage[count];
-                for (int count = 0; count < z1_len_OpenMessage; count++)
+                for (int count = 0; count < len_OpenMessage; count++)
                     var_checksum += (Int32)z4_message_OpenMessage[count];
                 var_checksum += z4_xx_NumberOfRepeats;
                 var_checksum += z4_xx_ResendTime;
