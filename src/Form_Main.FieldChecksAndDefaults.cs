@@ -207,16 +207,13 @@ namespace VelneZa
         //******ADDRESS PADDING******
         public string padAddress(string address)
         {
-            string address_new = "";
             string address_pad = "";
 
             for (int i = 7 - address.Length; i > 0; i--)
             {
                 address_pad += "0";
             }
-            address_new = address_pad + address;
-
-            return address_new;
+            return address_pad + address;
         }
 
         //******ADDRESS RANGE VALIDITY & CALC CHECK******

@@ -260,7 +260,7 @@ namespace VelneZa
             int sum = 0;
             for (int i = 0; i < str.Length; i++)
             {
-                sum += (int)str[i];
+                sum += str[i];
             }
             return sum;
         }

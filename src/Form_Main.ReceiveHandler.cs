@@ -1256,14 +1256,12 @@ namespace VelneZa
                             // The repeat delay arrives in seconds and is split into hours, minutes
                             // and seconds. For example, 3725 becomes 1 h, 2 min and 5 s, shown as
                             // "01 Hrs", "02 Mins" and "05 Secs".
-                            int repeatDelay = int.Parse(recDataSplit[posTESTCALLRepeatDelay]);
-                            int seconds = repeatDelay;
+                            int seconds = int.Parse(recDataSplit[posTESTCALLRepeatDelay]);
                             int minutes = seconds / 60;
                             int tempSecs = seconds % 60;
-                            int hours = minutes / 60;
                             int tempMins = minutes % 60;
-                            // seconds / 3600 always equals hours here, so the hours shown are not
-                            // reduced modulo 24. A value of 100 or more is shown without padding.
+                            // The hours shown are not reduced modulo 24. A value of 100 or more is
+                            // shown without padding.
                             int tempHrs = seconds / 3600;
 
                             // Values under 10 get a leading zero so the text matches two-digit
@@ -1654,11 +1652,10 @@ namespace VelneZa
                             int byte_Centre = int.Parse(recDataSplit[posFQVFreq2]);
                             int byte_Lower = int.Parse(recDataSplit[posFQVFreq3]);
 
-                            String tempFREQ = "";
                             // Each field is written as at least two upper-case hex digits and the
                             // three are joined. For example, 1, 2 and 255 give "0102FF". A field
                             // above 255 produces more than two digits, which shifts the string.
-                            tempFREQ = tempFREQ + (byte_Upper.ToString("X2")) + (byte_Centre.ToString("X2")) + (byte_Lower.ToString("X2"));
+                            string tempFREQ = (byte_Upper.ToString("X2")) + (byte_Centre.ToString("X2")) + (byte_Lower.ToString("X2"));
 
                             textBox_TxSettings_Frequency.BeginInvoke(new MethodInvoker(() => this.textBox_TxSettings_Frequency.Text = ConvertToFreq(tempFREQ)));
                         }

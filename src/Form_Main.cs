@@ -56,7 +56,7 @@ namespace VelneZa {
                 for (int count = 10 - var_newId.Length; count > 0; count--)
                     var_newId = var_newId + " ";           //pad out to ten characters with spaces
                 for (int count = 0; count < var_newId.Length; count++)
-                    var_checksum += (Int32)var_newId[count]; //accumulate checksum
+                    var_checksum += var_newId[count]; //accumulate checksum
 
                 // Every command is preceded by "$$$\r" and a 200 ms pause so the unit is in
                 // command mode before it receives the "$" command line.
@@ -155,16 +155,16 @@ namespace VelneZa {
                 // alone contributes 9600 to the sum.
                 var_checksum += var_xx_BaudRate;
                 var_checksum += var_x_DataBits;
-                var_checksum += (Int32)var_x_Parity;
+                var_checksum += var_x_Parity;
                 var_checksum += var_x_StopBits;
-                var_checksum += (Int32)var_scopeProtocol;
-                var_checksum += (Int32)var_corr_Encoder;
-                var_checksum += (Int32)var_corr_BaudRate;
+                var_checksum += var_scopeProtocol;
+                var_checksum += var_corr_Encoder;
+                var_checksum += var_corr_BaudRate;
                 // Exactly the first seven characters are summed. An address shorter than seven
                 // throws IndexOutOfRangeException, and extra characters are sent but not summed.
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)var_corr_Address[count]; //should be seven chrs
-                var_checksum += (Int32)var_corr_BeepType;
+                    var_checksum += var_corr_Address[count]; //should be seven chrs
+                var_checksum += var_corr_BeepType;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
@@ -262,15 +262,15 @@ namespace VelneZa {
                 // The RIC has to be at least seven characters. Only the first seven are summed,
                 // although the whole string is sent.
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)z1_opt_Ric[count]; //should be seven chrs
+                    var_checksum += z1_opt_Ric[count]; //should be seven chrs
                 var_checksum += z1_opt_BeepType;
                 var_checksum += z1_opt_StandbyState;
                 // Message characters are summed in full and sent unescaped. A comma inside a
                 // message adds an extra field to the frame.
                 for (int count = 0; count < len_CloseMessage; count++)
-                    var_checksum += (Int32)z1_message_CloseMessage[count];
+                    var_checksum += z1_message_CloseMessage[count];
                 for (int count = 0; count < len_OpenMessage; count++)
-                    var_checksum += (Int32)z1_message_OpenMessage[count];
+                    var_checksum += z1_message_OpenMessage[count];
                 // Numeric fields add their value. With 3 repeats and 30 as the time, they
                 // contribute 3 + 30 = 33.
                 var_checksum += z1_xx_NumberOfRepeats;
@@ -279,7 +279,7 @@ namespace VelneZa {
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
                 serialPort1.Write("$SZ1," + z1_opt_NoRepeatCancel.ToString() + "," + z1_opt_DecoderType.ToString() + "," + z1_opt_BaudRate.ToString() + "," + 
-				z1_opt_Ric.ToString() + "," + z1_opt_BeepType.ToString() + "," + z1_opt_StandbyState.ToString() + "," + z1_message_CloseMessage + "," + 
+				z1_opt_Ric + "," + z1_opt_BeepType.ToString() + "," + z1_opt_StandbyState.ToString() + "," + z1_message_CloseMessage + "," + 
 				z1_message_OpenMessage + "," + z1_xx_NumberOfRepeats.ToString() + "," + z1_xx_ResendTime.ToString() + "," + 
 				var_checksum.ToString() + ",\r"); //new zone sent to device
                 Thread.Sleep(250);
@@ -357,19 +357,19 @@ namespace VelneZa {
                 var_checksum += z2_opt_DecoderType;
                 var_checksum += z2_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)z2_opt_Ric[count]; //should be seven chrs
+                    var_checksum += z2_opt_Ric[count]; //should be seven chrs
                 var_checksum += z2_opt_BeepType;
                 var_checksum += z2_opt_StandbyState;
                 for (int count = 0; count < len_CloseMessage; count++)
-                    var_checksum += (Int32)z2_message_CloseMessage[count];
+                    var_checksum += z2_message_CloseMessage[count];
                 for (int count = 0; count < len_OpenMessage; count++)
-                    var_checksum += (Int32)z2_message_OpenMessage[count];
+                    var_checksum += z2_message_OpenMessage[count];
                 var_checksum += z2_xx_NumberOfRepeats;
                 var_checksum += z2_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
-                serialPort1.Write("$SZ2," + z2_opt_NoRepeatCancel.ToString() + "," + z2_opt_DecoderType.ToString() + "," + z2_opt_BaudRate.ToString() + "," + z2_opt_Ric.ToString() + "," + z2_opt_BeepType.ToString() + "," + z2_opt_StandbyState.ToString() + "," + z2_message_CloseMessage + "," + z2_message_OpenMessage + "," + z2_xx_NumberOfRepeats.ToString() + "," + z2_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
+                serialPort1.Write("$SZ2," + z2_opt_NoRepeatCancel.ToString() + "," + z2_opt_DecoderType.ToString() + "," + z2_opt_BaudRate.ToString() + "," + z2_opt_Ric + "," + z2_opt_BeepType.ToString() + "," + z2_opt_StandbyState.ToString() + "," + z2_message_CloseMessage + "," + z2_message_OpenMessage + "," + z2_xx_NumberOfRepeats.ToString() + "," + z2_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
                 Thread.Sleep(250);
 
 
@@ -444,19 +444,19 @@ namespace VelneZa {
                 var_checksum += z3_opt_DecoderType;
                 var_checksum += z3_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)z3_opt_Ric[count]; //should be seven chrs
+                    var_checksum += z3_opt_Ric[count]; //should be seven chrs
                 var_checksum += z3_opt_BeepType;
                 var_checksum += z3_opt_StandbyState;
                 for (int count = 0; count < len_CloseMessage; count++)
-                    var_checksum += (Int32)z3_message_CloseMessage[count];
+                    var_checksum += z3_message_CloseMessage[count];
                 for (int count = 0; count < len_OpenMessage; count++)
-                    var_checksum += (Int32)z3_message_OpenMessage[count];
+                    var_checksum += z3_message_OpenMessage[count];
                 var_checksum += z3_xx_NumberOfRepeats;
                 var_checksum += z3_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
-                serialPort1.Write("$SZ3," + z3_opt_NoRepeatCancel.ToString() + "," + z3_opt_DecoderType.ToString() + "," + z3_opt_BaudRate.ToString() + "," + z3_opt_Ric.ToString() + "," + z3_opt_BeepType.ToString() + "," + z3_opt_StandbyState.ToString() + "," + z3_message_CloseMessage + "," + z3_message_OpenMessage + "," + z3_xx_NumberOfRepeats.ToString() + "," + z3_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
+                serialPort1.Write("$SZ3," + z3_opt_NoRepeatCancel.ToString() + "," + z3_opt_DecoderType.ToString() + "," + z3_opt_BaudRate.ToString() + "," + z3_opt_Ric + "," + z3_opt_BeepType.ToString() + "," + z3_opt_StandbyState.ToString() + "," + z3_message_CloseMessage + "," + z3_message_OpenMessage + "," + z3_xx_NumberOfRepeats.ToString() + "," + z3_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
                 Thread.Sleep(250);
 
 
@@ -531,19 +531,19 @@ namespace VelneZa {
                 var_checksum += z4_opt_DecoderType;
                 var_checksum += z4_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)z4_opt_Ric[count]; //should be seven chrs
+                    var_checksum += z4_opt_Ric[count]; //should be seven chrs
                 var_checksum += z4_opt_BeepType;
                 var_checksum += z4_opt_StandbyState;
                 for (int count = 0; count < len_CloseMessage; count++)
-                    var_checksum += (Int32)z4_message_CloseMessage[count];
+                    var_checksum += z4_message_CloseMessage[count];
                 for (int count = 0; count < len_OpenMessage; count++)
-                    var_checksum += (Int32)z4_message_OpenMessage[count];
+                    var_checksum += z4_message_OpenMessage[count];
                 var_checksum += z4_xx_NumberOfRepeats;
                 var_checksum += z4_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
-                serialPort1.Write("$SZ4," + z4_opt_NoRepeatCancel.ToString() + "," + z4_opt_DecoderType.ToString() + "," + z4_opt_BaudRate.ToString() + "," + z4_opt_Ric.ToString() + "," + z4_opt_BeepType.ToString() + "," + z4_opt_StandbyState.ToString() + "," + z4_message_CloseMessage + "," + z4_message_OpenMessage + "," + z4_xx_NumberOfRepeats.ToString() + "," + z4_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
+                serialPort1.Write("$SZ4," + z4_opt_NoRepeatCancel.ToString() + "," + z4_opt_DecoderType.ToString() + "," + z4_opt_BaudRate.ToString() + "," + z4_opt_Ric + "," + z4_opt_BeepType.ToString() + "," + z4_opt_StandbyState.ToString() + "," + z4_message_CloseMessage + "," + z4_message_OpenMessage + "," + z4_xx_NumberOfRepeats.ToString() + "," + z4_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new zone sent to device
                 Thread.Sleep(250);
 
 
@@ -611,18 +611,17 @@ namespace VelneZa {
                 test_Mins *= 60;
                 test_splitTime = comboBox_System_TestCall_RepeatTime_Secs.Text.Split(' '); //cut off each time there's a space
                 int test_Secs = Int32.Parse(test_splitTime[0]);
-                int test_Total = test_Hrs + test_Mins + test_Secs;
-                test_xx_ResendTime = test_Total;
+                test_xx_ResendTime = test_Hrs + test_Mins + test_Secs;
 
                 var_checksum += test_opt_Repeat;
                 var_checksum += test_opt_DecoderType;
                 var_checksum += test_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)test_opt_Ric[count]; //should be seven chrs
+                    var_checksum += test_opt_Ric[count]; //should be seven chrs
                 var_checksum += test_opt_BeepType;
                 var_checksum += test_opt_StandbyState;
                 for (int count = 0; count < test_len_Message; count++)
-                    var_checksum += (Int32)test_message_Message[count];
+                    var_checksum += test_message_Message[count];
                 var_checksum += test_xx_NumberOfRepeats;
                 // The total in seconds is added to the checksum as a number, so large intervals
                 // dominate the sum.
@@ -630,7 +629,7 @@ namespace VelneZa {
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
-                serialPort1.Write("$STST," + test_opt_Repeat.ToString() + "," + test_opt_DecoderType.ToString() + "," + test_opt_BaudRate.ToString() + "," + test_opt_Ric.ToString() +
+                serialPort1.Write("$STST," + test_opt_Repeat.ToString() + "," + test_opt_DecoderType.ToString() + "," + test_opt_BaudRate.ToString() + "," + test_opt_Ric +
                     "," + test_opt_BeepType.ToString() + "," + test_opt_StandbyState.ToString() + "," + test_message_Message + "," + test_xx_NumberOfRepeats.ToString() + "," +
                     test_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new TEST sent to device
                 Thread.Sleep(250);
@@ -692,18 +691,18 @@ namespace VelneZa {
                 var_checksum += reset_opt_DecoderType;
                 var_checksum += reset_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)reset_opt_Ric[count]; //should be seven chrs
+                    var_checksum += reset_opt_Ric[count]; //should be seven chrs
                 var_checksum += reset_opt_BeepType;
                 var_checksum += reset_opt_StandbyState;
                 for (int count = 0; count < reset_len_Message; count++)
-                    var_checksum += (Int32)reset_message_Message[count];
+                    var_checksum += reset_message_Message[count];
                 var_checksum += reset_xx_NumberOfRepeats;
                 var_checksum += reset_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
                 serialPort1.Write("$SRST," + reset_opt_Repeat.ToString() + "," + reset_opt_DecoderType.ToString() + "," + reset_opt_BaudRate.ToString() + "," + 
-				reset_opt_Ric.ToString() + "," + reset_opt_BeepType.ToString() + "," + reset_opt_StandbyState.ToString() + "," + reset_message_Message + "," + 
+				reset_opt_Ric + "," + reset_opt_BeepType.ToString() + "," + reset_opt_StandbyState.ToString() + "," + reset_message_Message + "," + 
 				reset_xx_NumberOfRepeats.ToString() + "," + reset_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new RESET sent to device
                 Thread.Sleep(250);
 
@@ -769,18 +768,18 @@ namespace VelneZa {
                 var_checksum += shutdown_opt_DecoderType;
                 var_checksum += shutdown_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)shutdown_opt_Ric[count]; //should be seven chrs
+                    var_checksum += shutdown_opt_Ric[count]; //should be seven chrs
                 var_checksum += shutdown_opt_BeepType;
                 var_checksum += shutdown_opt_NominalSupply;
                 for (int count = 0; count < shutdown_len_Message; count++)
-                    var_checksum += (Int32)shutdown_message_Message[count];
+                    var_checksum += shutdown_message_Message[count];
                 var_checksum += shutdown_xx_NumberOfRepeats;
                 var_checksum += shutdown_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
                 serialPort1.Write("$SBTS," + shutdown_opt_Repeat.ToString() + "," + shutdown_opt_DecoderType.ToString() + "," + shutdown_opt_BaudRate.ToString() + "," + 
-				shutdown_opt_Ric.ToString() + "," + shutdown_opt_BeepType.ToString() + "," + shutdown_opt_NominalSupply.ToString() + "," + shutdown_message_Message + "," + 
+				shutdown_opt_Ric + "," + shutdown_opt_BeepType.ToString() + "," + shutdown_opt_NominalSupply.ToString() + "," + shutdown_message_Message + "," + 
 				shutdown_xx_NumberOfRepeats.ToString() + "," + shutdown_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new SHUTDOWN BATTERY sent to device
                 Thread.Sleep(250);
 
@@ -841,18 +840,18 @@ namespace VelneZa {
                 var_checksum += lowpwr_opt_DecoderType;
                 var_checksum += lowpwr_opt_BaudRate;
                 for (int count = 0; count < 7; count++)
-                    var_checksum += (Int32)lowpwr_opt_Ric[count]; //should be seven chrs
+                    var_checksum += lowpwr_opt_Ric[count]; //should be seven chrs
                 var_checksum += lowpwr_opt_BeepType;
                 var_checksum += lowpwr_opt_LED;
                 for (int count = 0; count < lowpwr_len_Message; count++)
-                    var_checksum += (Int32)lowpwr_message_Message[count];
+                    var_checksum += lowpwr_message_Message[count];
                 var_checksum += lowpwr_xx_NumberOfRepeats;
                 var_checksum += lowpwr_xx_ResendTime;
 
                 serialPort1.Write("$$$\r");
                 Thread.Sleep(200);
                 serialPort1.Write("$SBTL," + lowpwr_opt_Repeat.ToString() + "," + lowpwr_opt_DecoderType.ToString() + "," + lowpwr_opt_BaudRate.ToString() + "," + 
-				lowpwr_opt_Ric.ToString() + "," + lowpwr_opt_BeepType.ToString() + "," + lowpwr_opt_LED.ToString() + "," + lowpwr_message_Message + "," + 
+				lowpwr_opt_Ric + "," + lowpwr_opt_BeepType.ToString() + "," + lowpwr_opt_LED.ToString() + "," + lowpwr_message_Message + "," + 
 				lowpwr_xx_NumberOfRepeats.ToString() + "," + lowpwr_xx_ResendTime.ToString() + "," + var_checksum.ToString() + ",\r"); //new LOWPOWER sent to device
                 Thread.Sleep(250);
 
