@@ -336,8 +336,8 @@ namespace VelneZa {
                     z2_opt_StandbyState = 'T';
 
                 z2_message_CloseMessage = textBox_Zones_Zone2_CloseMessage.Text; //no fancy formatting needed
-                // The length variables declared for zone 1 are reused for zone 2, and they are reassigned here
-                // before the loops that read them.
+                // The length variables declared for zone 1 are reused for zone 2, and they are
+                // reassigned here before the loops that read them.
                 len_CloseMessage = z2_message_CloseMessage.Length;
                 z2_message_OpenMessage = textBox_Zones_Zone2_OpenMessage.Text; //no fancy formatting needed
                 len_OpenMessage = z2_message_OpenMessage.Length;
