@@ -66,7 +66,7 @@ namespace Tests
             ui.Answer(() => ui.Click("button_Comport_PortSelection_Open"),
                 box => box.BeginInvoke(new MethodInvoker(() =>
                     ((Button)FormDriver.Find(box, c => c is Button && c.Text.Replace("&", "") == answer)).PerformClick())),
-                "Connected to", 1500);
+                "Connected to");
         }
     }
 }
