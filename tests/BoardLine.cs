@@ -55,8 +55,8 @@ namespace Tests
 
     public static class BoardDriving
     {
-        // Picks the line's port from the drop-down and presses OPEN; answers the "Read Device
-        // Configuration?" question, if it comes, with answer.
+        // Picks the line's port from the drop-down and presses OPEN; waits for the "Read Device
+        // Configuration?" question and answers it with answer; null where none comes.
         public static void Open(this FormDriver ui, BoardLine line, string answer = "No")
         {
             ComboBox ports = ui.Get<ComboBox>("comboBox_Comport_PortSelection");
@@ -66,7 +66,7 @@ namespace Tests
             ui.Answer(() => ui.Click("button_Comport_PortSelection_Open"),
                 box => box.BeginInvoke(new MethodInvoker(() =>
                     ((Button)FormDriver.Find(box, c => c is Button && c.Text.Replace("&", "") == answer)).PerformClick())),
-                "Connected to");
+                "Connected to", answer == null ? 0 : 30000);
         }
     }
 }

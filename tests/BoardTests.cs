@@ -41,7 +41,7 @@ namespace Tests
             using (var line = new BoardLine("--firmware V1.00"))
             using (var ui = new FormDriver())
             {
-                ui.Open(line);
+                ui.Open(line, null);
                 Assert.True(ui.WaitFor("EVLETIX Firmware V1.00 and CCP V2.01 Not Compatible!"));
                 Assert.Contains("Compatibility..... FAILED!", ui.Log);
                 Assert.True(ui.WaitFor("Port CLOSED!"));
@@ -55,7 +55,7 @@ namespace Tests
             using (var line = new BoardLine("--product OTHER"))
             using (var ui = new FormDriver())
             {
-                ui.Open(line);
+                ui.Open(line, null);
                 Assert.True(ui.WaitFor(" Unknown Product 'OTHER' !"));
                 Assert.True(ui.WaitFor("Port CLOSED!"));
             }
@@ -67,7 +67,7 @@ namespace Tests
             using (var line = new BoardLine("--coded 0"))
             using (var ui = new FormDriver())
             {
-                ui.Open(line);
+                ui.Open(line, null);
                 Assert.True(ui.WaitFor(" DEVICE APPEARS UNCODED!"));
                 ui.Pump(100);
                 Assert.False(ui["button_ReadConfig"].Enabled);
@@ -81,7 +81,7 @@ namespace Tests
             using (var line = new BoardLine(null))
             using (var ui = new FormDriver())
             {
-                ui.Open(line);
+                ui.Open(line, null);
                 Assert.EndsWith(" Connecting to Device..... NO REPLY FROM UNIT\n", ui.Log);
                 ui.Click("button_ReadConfig");
                 Assert.EndsWith(" Reading from Device..... READ ERROR!\n", ui.Log);

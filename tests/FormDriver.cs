@@ -62,25 +62,25 @@ namespace Tests
         }
 
         // Answers the next modal dialog (a file dialog or a message box) that opens while act
-        // runs, or within wait ms after it, if one does; text: how its title starts.
+        // runs, or within wait ms after it, if one does, and waits until it has closed; text: how
+        // its title starts.
         public void Answer(Action act, Action<Form> answer, string text = "", int wait = 5000)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
-            bool answered = false;
+            Form dialog = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible
+                dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Visible
                     && f.Text.StartsWith(text));
-                if (dialog == null || answered) return;
-                answered = true;
+                if (dialog == null) return;
                 timer.Stop();
                 answer(dialog);
             };
             timer.Start();
             act();
             var watch = Stopwatch.StartNew();
-            while (!answered && watch.ElapsedMilliseconds < wait) { Application.DoEvents(); Thread.Sleep(10); }
+            while ((dialog == null || dialog.Visible) && watch.ElapsedMilliseconds < wait) { Application.DoEvents(); Thread.Sleep(10); }
             timer.Stop();
         }
 
