@@ -168,10 +168,9 @@ namespace VelneZa
                             {
                                 button_ReadConfig.BeginInvoke(new MethodInvoker(() => button_ReadConfig.Enabled = true));
 
-                                // MessageBox.Show runs on the serial event thread, not the UI
-                                // thread. This handler does not return until the user answers, so
-                                // no further lines are read in the meantime.
-                                DialogResult dialogResult = MessageBox.Show("Read Device Configuration?", "Connected to " + recDataSplit[posPIDProduct], MessageBoxButtons.YesNo);
+                                // The question is shown on the UI thread; this handler waits for
+                                // the answer, so no further lines are read in the meantime.
+                                DialogResult dialogResult = (DialogResult)this.Invoke(new Func<DialogResult>(() => MessageBox.Show("Read Device Configuration?", "Connected to " + recDataSplit[posPIDProduct], MessageBoxButtons.YesNo)));
                                 if (dialogResult == DialogResult.Yes)
                                 {
                                     // The configuration read is queued to the UI thread rather

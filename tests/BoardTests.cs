@@ -12,14 +12,18 @@ namespace Tests
             using (var line = new BoardLine())
             using (var ui = new FormDriver())
             {
-                ui.Open(line);
-                Assert.True(ui.WaitFor("Connected to EVLETIX2 (Firmware Version: V2.01)"), ui.Log + string.Join("\n", line.Received));
-                Assert.Contains("Port OPENED!\n Connecting to Device.....  Verifiying EVLETIX Firmware and CCP Compatibility..... PASSED!", ui.Log);
-                Assert.Contains("$GPID", line.Received);
-                Assert.True(ui["button_ReadConfig"].Enabled);
-                Assert.True(ui.HasTab("tabPage_LBT"));
-                ui.Click("button_Comport_PortSelection_Close");
-                Assert.EndsWith("Port CLOSED!\n", ui.Log);
+                // Later rounds get the question while the log already scrolls; a box shown from the serial thread froze the UI then.
+                for (int round = 0; round < 10; round++)
+                {
+                    ui.Open(line);
+                    Assert.True(ui.WaitFor("Connected to EVLETIX2 (Firmware Version: V2.01)"), ui.Log + string.Join("\n", line.Received));
+                    Assert.Contains("Port OPENED!\n Connecting to Device.....  Verifiying EVLETIX Firmware and CCP Compatibility..... PASSED!", ui.Log);
+                    Assert.Contains("$GPID", line.Received);
+                    Assert.True(ui["button_ReadConfig"].Enabled);
+                    Assert.True(ui.HasTab("tabPage_LBT"));
+                    ui.Click("button_Comport_PortSelection_Close");
+                    Assert.EndsWith("Port CLOSED!\n", ui.Log);
+                }
 
                 // The line gone while the port is open, as when the adapter is pulled: CLOSE fails but releases the port.
                 using (var pulled = new BoardLine())
